@@ -569,8 +569,8 @@ namespace FennoTor
 	            float Y = (float)(Support.PixelsToTwipsY(eventArgs.Y));
 	            index = lblItem.GetIndex((Label) eventSender);
 
-	            // Label presses are passed on to the matching panel as a left click at 0,0.
-	            pctItem_MouseDown(pctItem[index], new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0));
+	            // Label presses are passed on to the matching panel as a left click at the same point.
+	            pctItem_MouseDown(pctItem[index], new MouseEventArgs(MouseButtons.Left, 0, eventArgs.X, eventArgs.Y, 0));
 	        }
 
 	        private void lblItem_MouseMove(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
@@ -581,7 +581,7 @@ namespace FennoTor
 	            float X = (float)(Support.PixelsToTwipsX(eventArgs.X));
 	            float Y = (float)(Support.PixelsToTwipsY(eventArgs.Y));
 	            index = lblItem.GetIndex((Label) eventSender);
-	            pctItem_MouseMove(pctItem[index], new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0));
+	            pctItem_MouseMove(pctItem[index], new MouseEventArgs(MouseButtons.Left, 0, eventArgs.X, eventArgs.Y, 0));
 	        }
 
 	        private void lblItem_MouseUp(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)

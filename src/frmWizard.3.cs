@@ -758,8 +758,8 @@ namespace FennoTor
             if (nPos < 0)
                 return "";
             string lcPage = lcLinked[nPos];
-            while (GetLinkedPages(lcPage).Length > 0)
-                lcPage = GetLinkedPages(lcPage).Last();
+            for (lcLinked = GetLinkedPages(lcPage); lcLinked.Length > 0; lcLinked = GetLinkedPages(lcPage))
+                lcPage = lcLinked.Last();
             return lcPage;
         }
 

@@ -201,6 +201,11 @@ namespace FennoTor
                             // parent.
                             CurPagLink = Padre;
                         };
+                    }
+                    else
+                    {
+                        // No item links to CurPagLink: there is no next page.
+                        break;
                     };
                 };
             }
@@ -214,7 +219,7 @@ namespace FennoTor
         /// <summary>
         /// The mirror of GetNextPage. It takes the previous page from Curpage's items if there is
         /// one. Otherwise it climbs to the parent and returns either that parent's previous page or
-        /// the parent itself.
+        /// the parent itself, or "" when no item links to Curpage.
         /// </summary>
         public string GetPrevPage(ref string Curpage)
         {
@@ -246,6 +251,11 @@ namespace FennoTor
                             GetPrevPage = Padre;
                             break;
                         }
+                    }
+                    else
+                    {
+                        // No item links to Curpage: there is no previous page.
+                        break;
                     };
                 };
             }

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -98,6 +99,20 @@ namespace FennoTor.Tests
                 f.cmdNav[2].PerformClick();
             Assert.Equal(0, Step);
             Assert.Equal(0, Pages.Count);
+        }
+
+        [Fact]
+        public void NextAndBackFromAPageThatNoItemLinksToEndTheWalk()
+        {
+            NewProject();
+            string page = "7";
+            Pages.Add(ref page).KEY = page;
+            ModGen.glCurPag = page;
+            string next = null, prev = null;
+            Thread walk = new Thread(() => { next = f.GetNextPage(ref page); prev = f.GetPrevPage(ref page); }) { IsBackground = true };
+            walk.Start();
+            Assert.True(walk.Join(5000));
+            Assert.Equal(("", ""), (next, prev));
         }
 
         [Theory]

@@ -466,7 +466,7 @@ namespace FennoTor
 			
 	            // Blanks all six slots before the base configuration is loaded, so a failed load
 	            // leaves an empty page.
-	            PreloaaAPP();
+	            PreloadAPP();
 	            //Carico configurazione sistema di base
 	            nRisp = -(ModGen.LoadXML("", "", "", "", "", false, ref argList1, false, ref argList2, ref argList3) ? 1 : 0);
 	            if (nRisp == -1) {
@@ -617,7 +617,7 @@ namespace FennoTor
 	                SelectItem(ref index);
 	            }
 	        }
-	        private void PreloaaAPP()
+	        private void PreloadAPP()
 	        {
 	            int i = 0;
 	            {

@@ -313,9 +313,9 @@ namespace FennoTor
                     string argKey = MyP_ISRC.KEY;
                     // Each new property is added under the source KEY, so the destination ends
                     // with the same keys in the same order as the source.
-                    MyProperty MyProperites_DEST = IDST.MyProperties.Add(ref argKey);
-                    MyProperites_DEST.KEY = MyP_ISRC.KEY;
-                    MyProperites_DEST.Value = MyP_ISRC.Value;
+                    MyProperty MyProperty_DEST = IDST.MyProperties.Add(ref argKey);
+                    MyProperty_DEST.KEY = MyP_ISRC.KEY;
+                    MyProperty_DEST.Value = MyP_ISRC.Value;
                 }
             };
         }

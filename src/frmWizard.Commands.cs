@@ -21,25 +21,21 @@ namespace FennoTor
 	            int nRisp = 0;
 			
 			
-	            // MsgBox returns 6 for Yes, 7 for No, 1 for OK and 2 for Cancel. The checks below
-	            // rely on these raw numbers, not on the MsgBoxResult names.
-	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(151) + "\r" + ModGen.LoadResString(152), (MsgBoxStyle)((int)MsgBoxStyle.YesNo + (int)MsgBoxStyle.Question), ModGen.LoadResString(10));
-	            if (nRisp == 6) {
+	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(151) + "\r" + ModGen.LoadResString(152), MsgBoxStyle.YesNo | MsgBoxStyle.Question, ModGen.LoadResString(10));
+	            if (nRisp == (int)MsgBoxResult.Yes) {
 	                if (ModGen.glChangePRJ) {
 	                    if (ValidConfig == 0) {
-	                        // The style adds OkCancel (1) and AbortRetryIgnore (2), which gives 3,
-	                        // the YesNoCancel button set. So 6 means save, 7 means discard and 2
-	                        // means stay.
-	                        nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(153) + "\r" + ModGen.LoadResString(154) + "\r" + ModGen.LoadResString(155), (MsgBoxStyle)((int)MsgBoxStyle.OkCancel + (int)MsgBoxStyle.AbortRetryIgnore + (int)MsgBoxStyle.Question), ModGen.LoadResString(10));
+	                        // Yes means save, No means discard and Cancel means stay.
+	                        nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(153) + "\r" + ModGen.LoadResString(154) + "\r" + ModGen.LoadResString(155), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, ModGen.LoadResString(10));
 	                    } else {
-	                        nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(153) + "\r" + ModGen.LoadResString(156) + "\r" + ModGen.LoadResString(155), (MsgBoxStyle)((int)MsgBoxStyle.OkCancel + (int)MsgBoxStyle.AbortRetryIgnore + (int)MsgBoxStyle.Question), ModGen.LoadResString(10));
+	                        nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(153) + "\r" + ModGen.LoadResString(156) + "\r" + ModGen.LoadResString(155), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, ModGen.LoadResString(10));
 	                    }
-	                    // A "No" answer (7) falls through, so the wizard resets without saving and
+	                    // A "No" answer falls through, so the wizard resets without saving and
 	                    // the changes are lost.
-	                    if (nRisp == 6) {
+	                    if (nRisp == (int)MsgBoxResult.Yes) {
 	                        ModGen.glMyPRJ.IsValidConf = ValidConfig;
 	                        cmdSaveConfig();
-	                    } else if (nRisp == 2) {
+	                    } else if (nRisp == (int)MsgBoxResult.Cancel) {
 	                        functionReturnValue = false;
 	                        return functionReturnValue;
 	                    }
@@ -87,14 +83,14 @@ namespace FennoTor
 	                    // Going back from step 1 while on page "0" drops the project, after
 	                    // confirmation, because glMyPRJ is replaced by an empty Project.
 	                    if (mnCurStep == 1 & string.Compare(ModGen.glCurPag, "0", false) == 0) {
-	                        nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(157) + "\r" + ModGen.LoadResString(158), (MsgBoxStyle)((int)MsgBoxStyle.YesNo + (int)MsgBoxStyle.Question), ModGen.LoadResString(10));
-	                        if (nRisp == 6) {
+	                        nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(157) + "\r" + ModGen.LoadResString(158), MsgBoxStyle.YesNo | MsgBoxStyle.Question, ModGen.LoadResString(10));
+	                        if (nRisp == (int)MsgBoxResult.Yes) {
 	                            ModGen.glMyPRJ = new Project();
 	                        }
 	                    } else {
-	                        nRisp = 6;
+	                        nRisp = (int)MsgBoxResult.Yes;
 	                    }
-	                    if (nRisp == 6) {
+	                    if (nRisp == (int)MsgBoxResult.Yes) {
 	                        // The property grid is unbound and all six item panels are repainted
 	                        // unselected before the step changes, so no selection carries over.
 	                        PRPProp.DataSource = null;
@@ -134,7 +130,7 @@ namespace FennoTor
 	                            // closed it without choosing. In that case the wizard stays on
 	                            // step 0.
 	                            if (string.Compare(ModGen.glMyPRJ.LANG_ID, "", false) == 0 | ModGen.glMyPRJ.PACKAGE_ID == 0) {
-	                                Interaction.MsgBox(ModGen.LoadResString(590), (MsgBoxStyle)((int)MsgBoxStyle.Critical + (int)MsgBoxStyle.OkOnly), ModGen.LoadResString(10));
+	                                Interaction.MsgBox(ModGen.LoadResString(590), MsgBoxStyle.Critical | MsgBoxStyle.OkOnly, ModGen.LoadResString(10));
 	                                return;
 	                            }
 	                            nRisp = -1;
@@ -155,7 +151,7 @@ namespace FennoTor
 	                        nMode = 2;
 	                        SetStep(ref nStep, ref nMode);
 	                    } else if (string.Compare(lc, "", false) != 0) {
-	                        Interaction.MsgBox(ModGen.LoadResString(415) + "\r" + lc, (MsgBoxStyle)((int)MsgBoxStyle.Critical + (int)MsgBoxStyle.OkOnly), ModGen.LoadResString(10));
+	                        Interaction.MsgBox(ModGen.LoadResString(415) + "\r" + lc, MsgBoxStyle.Critical | MsgBoxStyle.OkOnly, ModGen.LoadResString(10));
 	                    }
 	                    break;
 	                case 4:
@@ -214,8 +210,8 @@ namespace FennoTor
 	        {
 	            int nRisp = 0;
 
-	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(487), (MsgBoxStyle)((int)MsgBoxStyle.YesNo + (int)MsgBoxStyle.Question), ModGen.LoadResString(10));
-	            if (nRisp == 6) {
+	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(487), MsgBoxStyle.YesNo | MsgBoxStyle.Question, ModGen.LoadResString(10));
+	            if (nRisp == (int)MsgBoxResult.Yes) {
 	                SaveFileDialog argDialog = dlg1Save;
 	                {
 	                    argDialog.Title = ModGen.LoadResString(488);
@@ -342,9 +338,9 @@ namespace FennoTor
 			
 	            int nRisp = 0;
 			
-	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(399) + "\r" + ModGen.LoadResString(553), (MsgBoxStyle)((int)MsgBoxStyle.OkCancel + (int)MsgBoxStyle.Question), ModGen.LoadResString(10));
-	            // 1 is the OK button. frmWait reads its Tag to know which transfer to run.
-	            if (nRisp == 1) {
+	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(399) + "\r" + ModGen.LoadResString(553), MsgBoxStyle.OkCancel | MsgBoxStyle.Question, ModGen.LoadResString(10));
+	            // frmWait reads its Tag to know which transfer to run.
+	            if (nRisp == (int)MsgBoxResult.Ok) {
 	                FennoTor.My.MyProject.Forms.frmWait.Tag = "ACTDOWN";
 	                FennoTor.My.MyProject.Forms.frmWait.Timer1.Enabled = true;
 	                System.Windows.Forms.Form argForm = FennoTor.My.MyProject.Forms.frmWait;
@@ -369,8 +365,8 @@ namespace FennoTor
 	            int i = 0;
 	            System.Windows.Forms.Form argForm = null;
 			
-	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(418), (MsgBoxStyle)((int)MsgBoxStyle.OkCancel + (int)MsgBoxStyle.Question), ModGen.LoadResString(10));
-	            if (nRisp == 1) {
+	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(418), MsgBoxStyle.OkCancel | MsgBoxStyle.Question, ModGen.LoadResString(10));
+	            if (nRisp == (int)MsgBoxResult.Ok) {
 	                FennoTor.My.MyProject.Forms.frmWait.Tag = "ACTUP";
 	                FennoTor.My.MyProject.Forms.frmWait.Timer1.Enabled = true;
 	                argForm = FennoTor.My.MyProject.Forms.frmWait;
@@ -501,8 +497,8 @@ namespace FennoTor
 	            int nRisp = 0;
 			
 			
-	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(229), (MsgBoxStyle)((int)MsgBoxStyle.YesNo + (int)MsgBoxStyle.Question), ModGen.LoadResString(10));
-	            if (nRisp == 6) {
+	            nRisp = (int)Interaction.MsgBox(ModGen.LoadResString(229), MsgBoxStyle.YesNo | MsgBoxStyle.Question, ModGen.LoadResString(10));
+	            if (nRisp == (int)MsgBoxResult.Yes) {
 	                if ((ModGen.glMyPRJ != null)) {
 	                    ModGen.glMyPRJ = new Project();
 	                }

@@ -75,9 +75,7 @@ namespace FennoTor
 			{
 				case 1:
 	                    int argValidConfig = 0;
-	                    // BackHome returns true or false, and negating gives -1 for true, the VB
-	                    // convention. The value is not read after this point.
-	                    nRisp = -(BackHome(ref argValidConfig) ? 1 : 0);
+	                    BackHome(ref argValidConfig);
 	                    break;
 	                case 2:
 	                    // Going back from step 1 while on page "0" drops the project, after
@@ -95,16 +93,14 @@ namespace FennoTor
 	                        // unselected before the step changes, so no selection carries over.
 	                        PRPProp.DataSource = null;
 	                        {
-	                            var withBlock_2 = lblItem;
-	                            var withBlock_3 = pctItem;
 	                            int i = 0;
 	                            // The form has six item slots, indices 0 to 5. Only the visible
 	                            // ones get the item colour; hidden ones blend into the background.
 	                            do {
-	                                if (withBlock_2[(short)i].Visible) {
-	                                    withBlock_3[(short)i].BackColor = ColorTranslator.FromOle(ModGen.glColorItem);
+	                                if (lblItem[(short)i].Visible) {
+	                                    pctItem[(short)i].BackColor = ColorTranslator.FromOle(ModGen.glColorItem);
 	                                } else {
-	                                    withBlock_3[(short)i].BackColor = ColorTranslator.FromOle(ModGen.glBgkColor);
+	                                    pctItem[(short)i].BackColor = ColorTranslator.FromOle(ModGen.glBgkColor);
 	                                }
 	                                i += 1;
 	                            } while (i <= 5);
@@ -168,17 +164,15 @@ namespace FennoTor
 	        public void DeselectItem(ref short Index)
 	        {
 	            {
-	                var withBlock_1 = lblItem;
-	                var withBlock_2 = pctItem;
 	                int i = 0;
 	                do {
-	                    if (withBlock_1[(short)i].Visible) {
+	                    if (lblItem[(short)i].Visible) {
 	                        if (i == Index) {
 	                        } else {
-	                            withBlock_2[(short)i].BackColor = ColorTranslator.FromOle(ModGen.glColorItem);
+	                            pctItem[(short)i].BackColor = ColorTranslator.FromOle(ModGen.glColorItem);
 	                        }
 	                    } else {
-	                        withBlock_2[(short)i].BackColor = ColorTranslator.FromOle(ModGen.glBgkColor);
+	                        pctItem[(short)i].BackColor = ColorTranslator.FromOle(ModGen.glBgkColor);
 	                    }
 	                    i += 1;
 	                } while (i <= 5);
@@ -224,7 +218,7 @@ namespace FennoTor
 	                    argDialog.ShowDialog();
 	                    if (string.Compare(argDialog.FileName, "", false) != 0) {
 	                        string argFile = argDialog.FileName;
-	                        nRisp = -(ExportCFG(ref argFile) ? 1 : 0);
+	                        ExportCFG(ref argFile);
 	                        argDialog.FileName = argFile;
 	                    }
 	                }
@@ -234,12 +228,7 @@ namespace FennoTor
 
 	        private void frmWizard_KeyDown(System.Object eventSender, System.Windows.Forms.KeyEventArgs eventArgs)
 	        {
-	            short KeyCode = (short)((int)eventArgs.KeyCode);
-	            // KeyData holds the modifier bits above bit 16. Dividing by 0x10000 moves them
-	            // down, as the VB6 Shift argument did. The value is not used here.
-	            short Shift = (short)((int)eventArgs.KeyData / 0x10000);
-
-	            if (KeyCode == (short)Keys.F1) {
+	            if (eventArgs.KeyCode == Keys.F1) {
 	                // F1 is routed to cmdNav[0].
 	                cmdNav_Click(cmdNav[0], new System.EventArgs());
 	            }
@@ -254,7 +243,7 @@ namespace FennoTor
 
 	            string vSect = "GENERALE";
 	            string vKey = "COMPORT";
-	            int returnValue = (int)ModGen.WritePrivateProfileString(ref vSect, ref vKey, ref vValue, ref strFile);
+	            ModGen.WritePrivateProfileString(ref vSect, ref vKey, ref vValue, ref strFile);
 	        }
 
 	        public void CompactItem(ref Item I, ref string KeyItem)
@@ -453,7 +442,6 @@ namespace FennoTor
 	            int j = 0;
 	            string KeyItem = null;
 	            Pagina p = null;
-	            int nRisp = 0;
 	            int[] argList1 = null;
 	            string[] argList2 = null;
 	            int[] argList3 = null;
@@ -464,8 +452,7 @@ namespace FennoTor
 	            // leaves an empty page.
 	            PreloadAPP();
 	            //Carico configurazione sistema di base
-	            nRisp = -(ModGen.LoadXML("", "", "", "", "", false, ref argList1, false, ref argList2, ref argList3) ? 1 : 0);
-	            if (nRisp == -1) {
+	            if (ModGen.LoadXML("", "", "", "", "", false, ref argList1, false, ref argList2, ref argList3)) {
 	                ModGen.glMyPRJ = new Project();
 	                argPageKey = "0";
 	                p = ModGen.glMyPRJ.Pagine.Add(ref argPageKey);
@@ -556,13 +543,7 @@ namespace FennoTor
 
 	        private void lblItem_MouseDown(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 	        {
-	            // 0x100000 is the WinForms value for the left button, so dividing gives 1 for
-	            // left, the VB6 button code.
-	            short Button = (short)((int)eventArgs.Button / 0x100000);
 	            short index = 0;
-	            short Shift = (short)((int)ModifierKeys / 0x10000);
-	            float X = (float)(Support.PixelsToTwipsX(eventArgs.X));
-	            float Y = (float)(Support.PixelsToTwipsY(eventArgs.Y));
 	            index = lblItem.GetIndex((Label) eventSender);
 
 	            // Label presses are passed on to the matching panel as a left click at the same point.
@@ -571,31 +552,21 @@ namespace FennoTor
 
 	        private void lblItem_MouseMove(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 	        {
-	            short Button = (short)((int)eventArgs.Button / 0x100000);
 	            short index = 0;
-	            short Shift = (short)((int)ModifierKeys / 0x10000);
-	            float X = (float)(Support.PixelsToTwipsX(eventArgs.X));
-	            float Y = (float)(Support.PixelsToTwipsY(eventArgs.Y));
 	            index = lblItem.GetIndex((Label) eventSender);
 	            pctItem_MouseMove(pctItem[index], new MouseEventArgs(MouseButtons.Left, 0, eventArgs.X, eventArgs.Y, 0));
 	        }
 
 	        private void lblItem_MouseUp(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 	        {
-	            short Button = (short)((int)eventArgs.Button / 0x100000);
 	            short index = 0;
-	            short Shift = (short)((int)ModifierKeys / 0x10000);
-	            float X = (float)(Support.PixelsToTwipsX(eventArgs.X));
-	            float Y = (float)(Support.PixelsToTwipsY(eventArgs.Y));
 	            index = lblItem.GetIndex((Label) eventSender);
 	            pctItem_MouseUp(pctItem[index], new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0));
 	        }
 
 	        private void pctItem_MouseDown(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 	        {
-	            short Button = (short)((int)eventArgs.Button / 0x100000);
 	            short index = 0;
-	            short Shift = (short)((int)ModifierKeys / 0x10000);
 	            float X = (float)(Support.PixelsToTwipsX(eventArgs.X));
 	            float Y = (float)(Support.PixelsToTwipsY(eventArgs.Y));
 	            index = pctItem.GetIndex((Panel) eventSender);
@@ -605,7 +576,7 @@ namespace FennoTor
 	            }
 	            // Only a left press on a visible, configurable slot selects it. The item key is
 	            // the page key, "§" and the slot index, as built in NewPrj.
-	            if (Button == 1 && ModGen.glMyPRJ.Pagine[ModGen.glCurPag].Items[ModGen.glCurPag + "§" + System.Convert.ToString(index)].IsConfigurable && lblItem[index].Visible) {
+	            if (eventArgs.Button == MouseButtons.Left && ModGen.glMyPRJ.Pagine[ModGen.glCurPag].Items[ModGen.glCurPag + "§" + System.Convert.ToString(index)].IsConfigurable && lblItem[index].Visible) {
 	                lcX = X;
 	                lcY = Y;
 	                lcButtonPressDSY = true;

@@ -99,8 +99,6 @@ namespace FennoTor
         #region Code Generato da VB2005 Converter
         bool DeleteItem(ref Item I)
         {
-            bool withBlock = false;
-            withBlock = true;
             if (I.ItemType == 2)
             {
                 // segnamo anche le pagine da deletare
@@ -135,7 +133,7 @@ namespace FennoTor
             };
             // This is true on every path, so callers cannot use it to tell whether anything was
             // deleted.
-            return withBlock;
+            return true;
         }
         /// <summary>
         /// Walks the page tree depth first. Every subpage linked from PagIn is removed, deepest
